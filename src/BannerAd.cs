@@ -27,7 +27,7 @@ public class BannerAd : MonoBehaviour {
     {
 
         // SmartBanner spans the screen width, anchored at the bottom.
-        bannerView = new BannerView("YOUR_BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
+        bannerView = new BannerView(ADMOB_ID.ADID.Banner_Id, AdSize.SmartBanner, AdPosition.Bottom);
         // Load the banner with the request.
         bannerView.LoadAd(this.CreateAdRequest());
     }
