@@ -1,7 +1,5 @@
 using UnityEngine;
 public class AddScript : MonoBehaviour {
-public AddScript() {
-}
     // Use this for initialization
     void Start () {
 	}

@@ -3,8 +3,6 @@ using GoogleMobileAds;
 using GoogleMobileAds.Api;
 public class BannerAd : MonoBehaviour {
     private BannerView bannerView;
-        public BannerAd() {
-    }
 
     // Use this for initialization
     void Start () {
